@@ -1058,6 +1058,7 @@ namespace WindowsFormsApplication1
             this.txtLeagueName.Name = "txtLeagueName";
             this.txtLeagueName.Size = new System.Drawing.Size(154, 20);
             this.txtLeagueName.TabIndex = 1;
+            this.txtLeagueName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLeagueName_KeyDown);
             // 
             // lstLeagues
             // 
@@ -1434,6 +1435,15 @@ namespace WindowsFormsApplication1
             }
         }
 
+        private void txtLeagueName_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                lstLeagues.Items[lstLeagues.SelectedIndex] = txtLeagueName.Text;
+                leagues[lstLeagues.SelectedIndex][0] = txtLeagueName.Text;
+            }
+        }
+
         private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
@@ -1611,7 +1621,7 @@ namespace WindowsFormsApplication1
 
         private void readmeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("notepad.exe", Application.StartupPath + @"\docs\readme.txt");
+            Process.Start("notepad.exe", Path.Combine(Application.StartupPath, "docs", "readme.txt"));
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -1832,7 +1842,7 @@ namespace WindowsFormsApplication1
                             testresult = testresult + test[n] + " ";
 
                         }
-                        teams[i][k] = testresult;
+                        teams[i][k] = testresult.TrimEnd();
                     }
                 }
                 updateList();
@@ -1915,7 +1925,7 @@ namespace WindowsFormsApplication1
                         }
                         testresult = testresult + test[n] + " ";
                     }
-                    players[i][0] = testresult;
+                    players[i][0] = testresult.TrimEnd();
                 }
                 updatePLYlist();
                 changeItemPLY();
