@@ -976,6 +976,7 @@ namespace WindowsFormsApplication1
             // 
             // txtPLYshirt
             // 
+            this.txtPLYshirt.Enabled = false;
             this.txtPLYshirt.Location = new System.Drawing.Point(70, 49);
             this.txtPLYshirt.Name = "txtPLYshirt";
             this.txtPLYshirt.Size = new System.Drawing.Size(148, 20);
@@ -984,6 +985,7 @@ namespace WindowsFormsApplication1
             // 
             // txtPLYname
             // 
+            this.txtPLYname.Enabled = false;
             this.txtPLYname.Location = new System.Drawing.Point(70, 23);
             this.txtPLYname.Name = "txtPLYname";
             this.txtPLYname.Size = new System.Drawing.Size(148, 20);
@@ -1024,6 +1026,7 @@ namespace WindowsFormsApplication1
             // 
             // btnGlobalLeague
             // 
+            this.btnGlobalLeague.Enabled = false;
             this.btnGlobalLeague.Location = new System.Drawing.Point(185, 83);
             this.btnGlobalLeague.Name = "btnGlobalLeague";
             this.btnGlobalLeague.Size = new System.Drawing.Size(200, 23);
@@ -1054,6 +1057,7 @@ namespace WindowsFormsApplication1
             // 
             // txtLeagueName
             // 
+            this.txtLeagueName.Enabled = false;
             this.txtLeagueName.Location = new System.Drawing.Point(8, 35);
             this.txtLeagueName.Name = "txtLeagueName";
             this.txtLeagueName.Size = new System.Drawing.Size(154, 20);
@@ -1183,6 +1187,10 @@ namespace WindowsFormsApplication1
                     radioPLYupper.Enabled = true;
                     radioSpecial.Enabled = true;
                     radioPLYspecial.Enabled = true;
+                    txtPLYname.Enabled = true;
+                    txtPLYshirt.Enabled = true;
+                    txtLeagueName.Enabled = true;
+                    btnGlobalLeague.Enabled = true;
                     lstTeams.Items.Clear();
                     lstPlayers.Items.Clear();
                     lstLeagues.Items.Clear();
@@ -1410,7 +1418,7 @@ namespace WindowsFormsApplication1
             if (e.KeyCode == Keys.Return)
             {
                 teams[lstTeams.SelectedIndex][13] = this.shortname.Text;
-                lstTeams.SelectedIndex = lstTeams.SelectedIndex + 1;
+                if (lstTeams.SelectedIndex < lstTeams.Items.Count - 1) lstTeams.SelectedIndex = lstTeams.SelectedIndex + 1;
                 changeItem();
                 txtnameENG.Focus();
             }
@@ -1429,7 +1437,7 @@ namespace WindowsFormsApplication1
             if (e.KeyCode == Keys.Return)
             {
                 players[lstPlayers.SelectedIndex][1] = txtPLYshirt.Text;
-                lstPlayers.SelectedIndex = lstPlayers.SelectedIndex + 1;
+                if (lstPlayers.SelectedIndex < lstPlayers.Items.Count - 1) lstPlayers.SelectedIndex = lstPlayers.SelectedIndex + 1;
                 changeItemPLY();
                 txtPLYname.Focus();
             }
@@ -1719,7 +1727,7 @@ namespace WindowsFormsApplication1
                                     test[n] = "UAE";
                                     break;
                                 case "Оаэ":
-                                    test[n] = "ОАЭ ";
+                                    test[n] = "ОАЭ";
                                     break;
                                 case "Vae":
                                     test[n] = "VAE";

@@ -48,6 +48,11 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("Alpha", Box(form, "txtnameENG").Text);
                 Assert.Equal("Beta", Box(form, "txtnameDUT").Text);
                 Assert.Equal("ALP", Box(form, "shortname").Text);
+
+                Select(List(form, "lstTeams"), 280);
+                Enter(Box(form, "shortname"), "END");
+                Assert.Equal("281", Get<Label>(form, "teamID").Text);
+                Assert.Equal("END", Box(form, "shortname").Text);
             }
         }
 
@@ -100,6 +105,7 @@ namespace WindowsFormsApplication1.Tests
             var of = Build();
             Put(of, TeamOffset(0, 0), "fc bayern münchen", 0x46);
             Put(of, TeamOffset(0, 12), "", 0x46);
+            Put(of, TeamOffset(0, 9), "оаэ сборная", 0x46);
             using (var form = Load(of, out _))
             {
                 Radio(form, "radioSpecial").Checked = true;
@@ -107,6 +113,7 @@ namespace WindowsFormsApplication1.Tests
                 {
                     Click(Get<Button>(form, "buttonApply"));
                     Assert.Equal("FC Bayern München", Box(form, "txtnameENG").Text);
+                    Assert.Equal("ОАЭ Сборная", Box(form, "txtnameRUS").Text);
                     Assert.Equal("", Box(form, "txtnameDUT").Text);
                 }
             }
@@ -124,6 +131,10 @@ namespace WindowsFormsApplication1.Tests
                 Select(List(form, "lstPlayers"), 0);
                 Assert.Equal("New Name", Box(form, "txtPLYname").Text);
                 Assert.Equal("NEWSHIRT", Box(form, "txtPLYshirt").Text);
+
+                Select(List(form, "lstPlayers"), 6678);
+                Enter(Box(form, "txtPLYshirt"), "LAST");
+                Assert.Equal("LAST", Box(form, "txtPLYshirt").Text);
             }
         }
 
@@ -164,6 +175,28 @@ namespace WindowsFormsApplication1.Tests
                 Click(Get<Button>(form, "btnGlobalLeague"));
                 Assert.Equal("LEAGUE 15", List(form, "lstLeagues").Items[15]);
                 Assert.Equal("LEAGUE 0", Box(form, "txtLeagueName").Text);
+            }
+        }
+
+        [Fact]
+        public void CancelledStartupOpenLeavesTheEditingControlsDisabled()
+        {
+            using (var form = new Form1())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form) open.Close();
+                };
+                timer.Start();
+                form.Show();
+                timer.Stop();
+                Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, "tabPage3");
+                Get<Button>(form, "btnGlobalLeague").PerformClick();
+                Assert.Empty(List(form, "lstLeagues").Items);
+                foreach (var name in new[] { "txtPLYname", "txtPLYshirt", "txtLeagueName" })
+                    Assert.False(Box(form, name).Enabled);
             }
         }
 
