@@ -725,7 +725,7 @@ namespace WindowsFormsApplication1
             this.radioFirstUp.TabIndex = 2;
             this.radioFirstUp.Text = "FirstUp";
             this.radioFirstUp.UseVisualStyleBackColor = true;
-            this.radioFirstUp.MouseHover += new System.EventHandler(this.radioButton3_MouseHover);
+            this.radioFirstUp.MouseHover += new System.EventHandler(this.radioFirstUp_MouseHover);
             // 
             // radioUpper
             // 
@@ -737,7 +737,7 @@ namespace WindowsFormsApplication1
             this.radioUpper.TabIndex = 1;
             this.radioUpper.Text = "Upper";
             this.radioUpper.UseVisualStyleBackColor = true;
-            this.radioUpper.MouseHover += new System.EventHandler(this.radioButton2_MouseHover);
+            this.radioUpper.MouseHover += new System.EventHandler(this.radioUpper_MouseHover);
             // 
             // radioNoChanges
             // 
@@ -761,7 +761,7 @@ namespace WindowsFormsApplication1
             this.buttonApply.TabIndex = 3;
             this.buttonApply.Text = "Apply Options";
             this.buttonApply.UseVisualStyleBackColor = true;
-            this.buttonApply.Click += new System.EventHandler(this.button2_Click);
+            this.buttonApply.Click += new System.EventHandler(this.buttonApply_Click);
             // 
             // groupBox5
             // 
@@ -900,7 +900,7 @@ namespace WindowsFormsApplication1
             this.btnApplyOpt.TabIndex = 4;
             this.btnApplyOpt.Text = "Apply Changes";
             this.btnApplyOpt.UseVisualStyleBackColor = true;
-            this.btnApplyOpt.Click += new System.EventHandler(this.button3_Click);
+            this.btnApplyOpt.Click += new System.EventHandler(this.btnApplyOpt_Click);
             // 
             // groupBox7
             // 
@@ -1632,7 +1632,7 @@ namespace WindowsFormsApplication1
             Process.Start("notepad.exe", Path.Combine(Application.StartupPath, "docs", "readme.txt"));
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonApply_Click(object sender, EventArgs e)
         {
             CultureInfo info = Thread.CurrentThread.CurrentCulture;
             TextInfo Text = info.TextInfo;
@@ -1856,16 +1856,16 @@ namespace WindowsFormsApplication1
                 updateList();
             }
         }
-        private void radioButton2_MouseHover(object sender, EventArgs e)
+        private void radioUpper_MouseHover(object sender, EventArgs e)
         {
             toolTipUpper.Show("e.g. FC BAYERN MÜNCHEN", this.radioUpper);
         }
 
-        private void radioButton3_MouseHover(object sender, EventArgs e)
+        private void radioFirstUp_MouseHover(object sender, EventArgs e)
         {
             toolTipUpper.Show("e.g. Fc Bayern München", this.radioFirstUp);
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void btnApplyOpt_Click(object sender, EventArgs e)
         {
             CultureInfo info = Thread.CurrentThread.CurrentCulture;
             TextInfo Text = info.TextInfo;
