@@ -1634,15 +1634,14 @@ namespace WindowsFormsApplication1
 
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            CultureInfo info = Thread.CurrentThread.CurrentCulture;
-            TextInfo Text = info.TextInfo;
+            TextInfo textInfo = Thread.CurrentThread.CurrentCulture.TextInfo;
             if (radioUpper.Checked == true)
             {
                 for (int i = 0; i < teams.Length; i++)
                 {
                     for (int t = 0; t < 13; t++)
                     {
-                        teams[i][t] = Text.ToUpper(teams[i][t]);
+                        teams[i][t] = textInfo.ToUpper(teams[i][t]);
                     }
                     updateList();
                 }
@@ -1653,8 +1652,8 @@ namespace WindowsFormsApplication1
                 {
                     for (int t = 0; t < 13; t++)
                     {
-                        teams[i][t] = Text.ToLower(teams[i][t]);
-                        teams[i][t] = Text.ToTitleCase(teams[i][t]);
+                        teams[i][t] = textInfo.ToLower(teams[i][t]);
+                        teams[i][t] = textInfo.ToTitleCase(teams[i][t]);
                     }
                 }
                 updateList();
@@ -1667,12 +1666,12 @@ namespace WindowsFormsApplication1
                     for (int k = 0; k < 13; k++)
                     {
 
-                        string[] test = Text.ToLower(teams[i][k]).Split(' ');
+                        string[] test = textInfo.ToLower(teams[i][k]).Split(' ');
                         string testresult = "";
                         for (int n = 0; n < test.Length; n++)
                         {
 
-                            test[n] = Text.ToTitleCase(test[n]);
+                            test[n] = textInfo.ToTitleCase(test[n]);
                             switch (test[n])
                             {
                                 case "Vfl":
@@ -1867,15 +1866,14 @@ namespace WindowsFormsApplication1
         }
         private void btnApplyOpt_Click(object sender, EventArgs e)
         {
-            CultureInfo info = Thread.CurrentThread.CurrentCulture;
-            TextInfo Text = info.TextInfo;
+            TextInfo textInfo = Thread.CurrentThread.CurrentCulture.TextInfo;
             if (radioPLYupper.Checked == true)
             {
                 for (int i = 0; i < players.Length; i++)
                 {
                     for (int t = 0; t < 2; t++)
                     {
-                        players[i][t] = Text.ToUpper(players[i][t]);
+                        players[i][t] = textInfo.ToUpper(players[i][t]);
                     }
                 }
                 updatePLYlist();
@@ -1886,8 +1884,8 @@ namespace WindowsFormsApplication1
                 {
                     for (int t = 0; t < 2; t++)
                     {
-                        players[i][t] = Text.ToLower(players[i][t]);
-                        players[i][t] = Text.ToTitleCase(players[i][t]);
+                        players[i][t] = textInfo.ToLower(players[i][t]);
+                        players[i][t] = textInfo.ToTitleCase(players[i][t]);
                     }
                 }
                 updatePLYlist();
@@ -1896,11 +1894,11 @@ namespace WindowsFormsApplication1
             {
                 for (int i = 0; i < players.Length; i++)
                 {
-                    string[] test = Text.ToLower(players[i][0]).Split(' ');
+                    string[] test = textInfo.ToLower(players[i][0]).Split(' ');
                     string testresult = "";
                     for (int n = 0; n < test.Length; n++)
                     {
-                        test[n] = Text.ToTitleCase(test[n]);
+                        test[n] = textInfo.ToTitleCase(test[n]);
                         switch (test[n])
                         {
                             case "De":
@@ -1947,11 +1945,10 @@ namespace WindowsFormsApplication1
 
         private void btnGlobalLeague_Click(object sender, EventArgs e)
         {
-            CultureInfo info = Thread.CurrentThread.CurrentCulture;
-            TextInfo Text = info.TextInfo;
+            TextInfo textInfo = Thread.CurrentThread.CurrentCulture.TextInfo;
             for (int i = 0; i < 16; i++)
             {
-                leagues[i][0] = Text.ToUpper(leagues[i][0]);
+                leagues[i][0] = textInfo.ToUpper(leagues[i][0]);
             }
             updateLeagueList();
             changeItemLeague();
