@@ -1666,190 +1666,190 @@ namespace WindowsFormsApplication1
                     for (int k = 0; k < 13; k++)
                     {
 
-                        string[] test = textInfo.ToLower(teams[i][k]).Split(' ');
-                        string testresult = "";
-                        for (int n = 0; n < test.Length; n++)
+                        string[] words = textInfo.ToLower(teams[i][k]).Split(' ');
+                        string result = "";
+                        for (int n = 0; n < words.Length; n++)
                         {
 
-                            test[n] = textInfo.ToTitleCase(test[n]);
-                            switch (test[n])
+                            words[n] = textInfo.ToTitleCase(words[n]);
+                            switch (words[n])
                             {
                                 case "Vfl":
-                                    test[n] = "VfL";
+                                    words[n] = "VfL";
                                     break;
                                 case "Fc":
-                                    test[n] = "FC";
+                                    words[n] = "FC";
                                     break;
                                 case "Aj":
-                                    test[n] = "AJ";
+                                    words[n] = "AJ";
                                     break;
                                 case "Vfb":
-                                    test[n] = "VfB";
+                                    words[n] = "VfB";
                                     break;
                                 case "And":
-                                    test[n] = "and";
+                                    words[n] = "and";
                                     break;
                                 case "Und":
-                                    test[n] = "und";
+                                    words[n] = "und";
                                     break;
                                 case "Y":
-                                    test[n] = "y";
+                                    words[n] = "y";
                                     break;
                                 case "E":
-                                    test[n] = "e";
+                                    words[n] = "e";
                                     break;
                                 case "Och":
-                                    test[n] = "och";
+                                    words[n] = "och";
                                     break;
                                 case "И":
-                                    test[n] = "и";
+                                    words[n] = "и";
                                     break;
                                 case "Du":
-                                    test[n] = "du";
+                                    words[n] = "du";
                                     break;
                                 case "Del":
-                                    test[n] = "del";
+                                    words[n] = "del";
                                     break;
                                 case "Do":
-                                    test[n] = "do";
+                                    words[n] = "do";
                                     break;
                                 case "D'ivoire":
-                                    test[n] = "d'Ivoire";
+                                    words[n] = "d'Ivoire";
                                     break;
                                 case "D'avorio":
-                                    test[n] = "d'Avorio";
+                                    words[n] = "d'Avorio";
                                     break;
                                 case "De":
-                                    test[n] = "de";
+                                    words[n] = "de";
                                     break;
                                 case "Uae":
-                                    test[n] = "UAE";
+                                    words[n] = "UAE";
                                     break;
                                 case "Оаэ":
-                                    test[n] = "ОАЭ";
+                                    words[n] = "ОАЭ";
                                     break;
                                 case "Vae":
-                                    test[n] = "VAE";
+                                    words[n] = "VAE";
                                     break;
                                 case "Afc":
-                                    test[n] = "AFC";
+                                    words[n] = "AFC";
                                     break;
                                 case "D'opale":
-                                    test[n] = "d'Opale";
+                                    words[n] = "d'Opale";
                                     break;
                                 case "Sc":
-                                    test[n] = "SC";
+                                    words[n] = "SC";
                                     break;
                                 case "Uc":
-                                    test[n] = "UC";
+                                    words[n] = "UC";
                                     break;
                                 case "Rc":
-                                    test[n] = "RC";
+                                    words[n] = "RC";
                                     break;
                                 case "Losc":
-                                    test[n] = "LOSC";
+                                    words[n] = "LOSC";
                                     break;
                                 case "As":
-                                    test[n] = "AS";
+                                    words[n] = "AS";
                                     break;
                                 case "Ogc":
-                                    test[n] = "OGC";
+                                    words[n] = "OGC";
                                     break;
                                 case "Acf":
-                                    test[n] = "ACF";
+                                    words[n] = "ACF";
                                     break;
                                 case "Ac":
-                                    test[n] = "AC";
+                                    words[n] = "AC";
                                     break;
                                 case "Cfc":
-                                    test[n] = "CFC";
+                                    words[n] = "CFC";
                                     break;
                                 case "Az":
-                                    test[n] = "AZ";
+                                    words[n] = "AZ";
                                     break;
                                 case "Nac":
-                                    test[n] = "NAC";
+                                    words[n] = "NAC";
                                     break;
                                 case "Psv":
-                                    test[n] = "PSV";
+                                    words[n] = "PSV";
                                     break;
                                 case "Jc":
-                                    test[n] = "JC";
+                                    words[n] = "JC";
                                     break;
                                 case "Vvv":
-                                    test[n] = "VVV";
+                                    words[n] = "VVV";
                                     break;
                                 case "Rkc":
-                                    test[n] = "RKC";
+                                    words[n] = "RKC";
                                     break;
                                 case "Ii":
-                                    test[n] = "II";
+                                    words[n] = "II";
                                     break;
                                 case "Ca":
-                                    test[n] = "CA";
+                                    words[n] = "CA";
                                     break;
                                 case "Cd":
-                                    test[n] = "CD";
+                                    words[n] = "CD";
                                     break;
                                 case "Kv":
-                                    test[n] = "KV";
+                                    words[n] = "KV";
                                     break;
                                 case "Nk":
-                                    test[n] = "NK";
+                                    words[n] = "NK";
                                     break;
                                 case "If":
-                                    test[n] = "IF";
+                                    words[n] = "IF";
                                     break;
                                 case "Hjk":
-                                    test[n] = "HJK";
+                                    words[n] = "HJK";
                                     break;
                                 case "Paok":
-                                    test[n] = "PAOK";
+                                    words[n] = "PAOK";
                                     break;
                                 case "Sl":
-                                    test[n] = "SL";
+                                    words[n] = "SL";
                                     break;
                                 case "Cfr":
-                                    test[n] = "CFR";
+                                    words[n] = "CFR";
                                     break;
                                 case "Pfc":
-                                    test[n] = "PFC";
+                                    words[n] = "PFC";
                                     break;
                                 case "Fk":
-                                    test[n] = "FK";
+                                    words[n] = "FK";
                                     break;
                                 case "Aik":
-                                    test[n] = "AIK";
+                                    words[n] = "AIK";
                                     break;
                                 case "Ff":
-                                    test[n] = "FF";
+                                    words[n] = "FF";
                                     break;
                                 case "Ifk":
-                                    test[n] = "IFK";
+                                    words[n] = "IFK";
                                     break;
                                 case "Jk":
-                                    test[n] = "JK";
+                                    words[n] = "JK";
                                     break;
                                 case "Sk":
-                                    test[n] = "SK";
+                                    words[n] = "SK";
                                     break;
                                 case "Mfk":
-                                    test[n] = "MFK";
+                                    words[n] = "MFK";
                                     break;
                                 case "Kvc":
-                                    test[n] = "KVC";
+                                    words[n] = "KVC";
                                     break;
                                 case "Cs":
-                                    test[n] = "CS";
+                                    words[n] = "CS";
                                     break;
                                 case "Usa":
-                                    test[n] = "USA";
+                                    words[n] = "USA";
                                     break;
                             }
-                            testresult = testresult + test[n] + " ";
+                            result = result + words[n] + " ";
 
                         }
-                        teams[i][k] = testresult.TrimEnd();
+                        teams[i][k] = result.TrimEnd();
                     }
                 }
                 updateList();
@@ -1894,44 +1894,44 @@ namespace WindowsFormsApplication1
             {
                 for (int i = 0; i < players.Length; i++)
                 {
-                    string[] test = textInfo.ToLower(players[i][0]).Split(' ');
-                    string testresult = "";
-                    for (int n = 0; n < test.Length; n++)
+                    string[] words = textInfo.ToLower(players[i][0]).Split(' ');
+                    string result = "";
+                    for (int n = 0; n < words.Length; n++)
                     {
-                        test[n] = textInfo.ToTitleCase(test[n]);
-                        switch (test[n])
+                        words[n] = textInfo.ToTitleCase(words[n]);
+                        switch (words[n])
                         {
                             case "De":
-                                test[n] = "de";
+                                words[n] = "de";
                                 break;
                             case "Del":
-                                test[n] = "del";
+                                words[n] = "del";
                                 break;
                             case "La":
-                                test[n] = "la";
+                                words[n] = "la";
                                 break;
                             case "Da":
-                                test[n] = "da";
+                                words[n] = "da";
                                 break;
                             case "Von":
-                                test[n] = "von";
+                                words[n] = "von";
                                 break;
                             case "Van":
-                                test[n] = "van";
+                                words[n] = "van";
                                 break;
                             case "Der":
-                                test[n] = "der";
+                                words[n] = "der";
                                 break;
                             case "Den":
-                                test[n] = "den";
+                                words[n] = "den";
                                 break;
                             case "Mcc":
-                                test[n] = "McC";
+                                words[n] = "McC";
                                 break;
                         }
-                        testresult = testresult + test[n] + " ";
+                        result = result + words[n] + " ";
                     }
-                    players[i][0] = testresult.TrimEnd();
+                    players[i][0] = result.TrimEnd();
                 }
                 updatePLYlist();
                 changeItemPLY();
