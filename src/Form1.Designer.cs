@@ -1150,11 +1150,10 @@ namespace WindowsFormsApplication1
             OpenFileDialog d = new OpenFileDialog();
             try
             {
-                string file = string.Empty;
                 d.Filter = "PES2010_EDIT.bin (*.bin)|*.bin";
                 if (d.ShowDialog() == DialogResult.OK)
                 {
-                    file = d.FileName;
+                    string file = d.FileName;
                     this.path = file;
                     this.OF = System.IO.File.ReadAllBytes(file);
                     this.statusMessage.Text = "OF loaded";
@@ -1526,8 +1525,7 @@ namespace WindowsFormsApplication1
 
                 if (d.ShowDialog() == DialogResult.OK)
                 {
-                    string file = string.Empty;
-                    file = d.FileName;
+                    string file = d.FileName;
                     checksum.OptionFile of = new checksum.OptionFile();
                     of.SaveOF(ref OF, file, true);
                     this.statusMessage.Text = "File saved!";
@@ -1557,8 +1555,7 @@ namespace WindowsFormsApplication1
             lstTeams.Items.Clear();
             foreach (var item in teams)
             {
-                string a = item[0];
-                lstTeams.Items.Add(a);
+                lstTeams.Items.Add(item[0]);
             }
             
 
@@ -1573,8 +1570,7 @@ namespace WindowsFormsApplication1
             lstPlayers.Items.Clear();
             foreach (var item in players)
             {
-                string a = item[0];
-                lstPlayers.Items.Add(a);
+                lstPlayers.Items.Add(item[0]);
             }
             this.lstPlayers.SelectedIndex = selIndex;
             changeItemPLY();
@@ -1587,8 +1583,7 @@ namespace WindowsFormsApplication1
             lstLeagues.Items.Clear();
             for (int t = 0; t < 16; t++)
             {
-                string a = leagues[t][0];
-                lstLeagues.Items.Add(a);
+                lstLeagues.Items.Add(leagues[t][0]);
             }
             this.lstLeagues.SelectedIndex = selIndex;
             changeItemLeague();
