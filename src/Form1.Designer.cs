@@ -1208,7 +1208,7 @@ namespace WindowsFormsApplication1
             string a, b, c, d, e, f, g, h, i, j, k, l, m, n;
             int tbOff = 0x2A5720; //TeamEntry_Offset
             int sLen = 0x46; //TeamEntry_StringLength
-            for (int t = 0; t < 281; t++)//TeamEntry_Quantity
+            for (int t = 0; t < teams.Length; t++)//TeamEntry_Quantity
             {
                 a = System.Text.Encoding.UTF8.GetString(OF, tbOff + t * 0x474, sLen).Split('\0')[0];
                 b = System.Text.Encoding.UTF8.GetString(OF, tbOff + sLen + t * 0x474, sLen).Split('\0')[0];
@@ -1239,7 +1239,7 @@ namespace WindowsFormsApplication1
             string a, b;
             int pOff = 0x1D2; //PlayerEntry_Offset
             int nLen = 0x2E; //PlayerEntry_Shirtname_StringLength
-            for (int t = 0; t < 6679; t++)//PlayerEntry_Quantity
+            for (int t = 0; t < players.Length; t++)//PlayerEntry_Quantity
             {
                 a = System.Text.Encoding.UTF8.GetString(OF, pOff + t * 0xDC, nLen).Split('\0')[0];
                 b = System.Text.Encoding.UTF8.GetString(OF, pOff + nLen + t * 0xDC, 0x10).Split('\0')[0];
