@@ -92,7 +92,7 @@ namespace WindowsFormsApplication1
             this.teamID = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.checkBoxCLUB = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonRename = new System.Windows.Forms.Button();
             this.comboTo = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
             this.comboFrom = new System.Windows.Forms.ComboBox();
@@ -572,7 +572,7 @@ namespace WindowsFormsApplication1
             // 
             this.groupBox3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.groupBox3.Controls.Add(this.checkBoxCLUB);
-            this.groupBox3.Controls.Add(this.button1);
+            this.groupBox3.Controls.Add(this.buttonRename);
             this.groupBox3.Controls.Add(this.comboTo);
             this.groupBox3.Controls.Add(this.label9);
             this.groupBox3.Controls.Add(this.comboFrom);
@@ -596,16 +596,16 @@ namespace WindowsFormsApplication1
             this.checkBoxCLUB.Text = "only club names";
             this.checkBoxCLUB.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // buttonRename
             // 
-            this.button1.Enabled = false;
-            this.button1.Location = new System.Drawing.Point(99, 99);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(121, 23);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "RENAME";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonRename.Enabled = false;
+            this.buttonRename.Location = new System.Drawing.Point(99, 99);
+            this.buttonRename.Name = "buttonRename";
+            this.buttonRename.Size = new System.Drawing.Size(121, 23);
+            this.buttonRename.TabIndex = 4;
+            this.buttonRename.Text = "RENAME";
+            this.buttonRename.UseVisualStyleBackColor = true;
+            this.buttonRename.Click += new System.EventHandler(this.buttonRename_Click);
             // 
             // comboTo
             // 
@@ -1176,7 +1176,7 @@ namespace WindowsFormsApplication1
                     comboFrom.Enabled = true;
                     comboTo.Enabled = true;
                     checkBoxCLUB.Enabled = true;
-                    button1.Enabled = true;
+                    buttonRename.Enabled = true;
                     buttonApply.Enabled = true;
                     radioFirstUp.Enabled = true;
                     radioNoChanges.Enabled = true;
@@ -1590,7 +1590,7 @@ namespace WindowsFormsApplication1
             lstLeagues.EndUpdate();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonRename_Click(object sender, EventArgs e)
         {
             int init = 0;
             if (checkBoxCLUB.Checked) init = 0x56;
@@ -1980,7 +1980,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label teamID;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.CheckBox checkBoxCLUB;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonRename;
         private System.Windows.Forms.ComboBox comboTo;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.ComboBox comboFrom;

@@ -63,7 +63,7 @@ namespace WindowsFormsApplication1.Tests
             {
                 var from = Get<ComboBox>(form, "comboFrom");
                 var to = Get<ComboBox>(form, "comboTo");
-                var button = Get<Button>(form, "button1");
+                var button = Get<Button>(form, "buttonRename");
                 var teams = List(form, "lstTeams");
                 from.SelectedIndex = 2;
                 to.SelectedIndex = 1;
